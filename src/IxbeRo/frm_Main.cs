@@ -1110,5 +1110,163 @@ namespace IxbeRo
                 this.rtb_QTQK.Focus();
             }
         }
+
+        private void tool_Italic_Click(object sender, EventArgs e)
+        {
+            if (this.tpg_DataSCJD.Focus())
+            {
+                this.Rtb_FontItalic(this.rtb_SCJD);
+                this.rtb_SCJD.Focus();
+            }
+            if (this.tpg_DataCZWT.Focus())
+            {
+                this.Rtb_FontItalic(this.rtb_CZWT);
+                this.rtb_CZWT.Focus();
+            }
+            if (this.tpg_DataZLQK.Focus())
+            {
+                this.Rtb_FontItalic(this.rtb_ZLQK);
+                this.rtb_ZLQK.Focus();
+            }
+            if (this.tpg_DataLWWJ.Focus())
+            {
+                this.Rtb_FontItalic(this.rtb_LWWJ);
+                this.rtb_LWWJ.Focus();
+            }
+            if (this.tpg_DataHYJL.Focus())
+            {
+                this.Rtb_FontItalic(this.rtb_HYJL);
+                this.rtb_HYJL.Focus();
+            }
+            if (this.tpg_DataBGQZ.Focus())
+            {
+                this.Rtb_FontItalic(this.rtb_BGQZ);
+                this.rtb_BGQZ.Focus();
+            }
+            if (this.tpg_DataSJBG.Focus())
+            {
+                this.Rtb_FontItalic(this.rtb_SJBG);
+                this.rtb_SJBG.Focus();
+            }
+            if (this.tpg_DataYZBG.Focus())
+            {
+                this.Rtb_FontItalic(this.rtb_YZBG);
+                this.rtb_YZBG.Focus();
+            }
+            if (this.tpg_DataSGDWBG.Focus())
+            {
+                this.Rtb_FontItalic(this.rtb_SGDWBG);
+                this.rtb_SGDWBG.Focus();
+            }
+            if (this.tpg_DataCLSB.Focus())
+            {
+                this.Rtb_FontItalic(this.rtb_CLSB);
+                this.rtb_CLSB.Focus();
+            }
+            if (this.tpg_DataSGJJ.Focus())
+            {
+                this.Rtb_FontItalic(this.rtb_SGJJ);
+                this.rtb_SGJJ.Focus();
+            }
+            if (this.tpg_DataSDQK.Focus())
+            {
+                this.Rtb_FontItalic(this.rtb_SDQK);
+                this.rtb_SDQK.Focus();
+            }
+            if (this.tpg_DataJDJH.Focus())
+            {
+                this.Rtb_FontItalic(this.rtb_JDJH);
+                this.rtb_JDJH.Focus();
+            }
+            if (this.tpg_DataRCJJH.Focus())
+            {
+                this.Rtb_FontItalic(this.rtb_RCJJH);
+                this.rtb_RCJJH.Focus();
+            }
+            if (this.tpg_DataQTQK.Focus())
+            {
+                this.Rtb_FontItalic(this.rtb_QTQK);
+                this.rtb_QTQK.Focus();
+            }
+        }
+
+        private void tool_Underline_Click(object sender, EventArgs e)
+        {
+            if (this.tpg_DataSCJD.Focus())
+            {
+                this.Rtb_FontUnderline(this.rtb_SCJD);
+                this.rtb_SCJD.Focus();
+            }
+            if (this.tpg_DataCZWT.Focus())
+            {
+                this.Rtb_FontUnderline(this.rtb_CZWT);
+                this.rtb_CZWT.Focus();
+            }
+            if (this.tpg_DataZLQK.Focus())
+            {
+                this.Rtb_FontUnderline(this.rtb_ZLQK);
+                this.rtb_ZLQK.Focus();
+            }
+            if (this.tpg_DataLWWJ.Focus())
+            {
+                this.Rtb_FontUnderline(this.rtb_LWWJ);
+                this.rtb_LWWJ.Focus();
+            }
+            if (this.tpg_DataHYJL.Focus())
+            {
+                this.Rtb_FontUnderline(this.rtb_HYJL);
+                this.rtb_HYJL.Focus();
+            }
+            if (this.tpg_DataBGQZ.Focus())
+            {
+                this.Rtb_FontUnderline(this.rtb_BGQZ);
+                this.rtb_BGQZ.Focus();
+            }
+            if (this.tpg_DataSJBG.Focus())
+            {
+                this.Rtb_FontUnderline(this.rtb_SJBG);
+                this.rtb_SJBG.Focus();
+            }
+            if (this.tpg_DataYZBG.Focus())
+            {
+                this.Rtb_FontUnderline(this.rtb_YZBG);
+                this.rtb_YZBG.Focus();
+            }
+            if (this.tpg_DataSGDWBG.Focus())
+            {
+                this.Rtb_FontUnderline(this.rtb_SGDWBG);
+                this.rtb_SGDWBG.Focus();
+            }
+            if (this.tpg_DataCLSB.Focus())
+            {
+                this.Rtb_FontUnderline(this.rtb_CLSB);
+                this.rtb_CLSB.Focus();
+            }
+            if (this.tpg_DataSGJJ.Focus())
+            {
+                this.Rtb_FontUnderline(this.rtb_SGJJ);
+                this.rtb_SGJJ.Focus();
+            }
+            if (this.tpg_DataSDQK.Focus())
+            {
+                this.Rtb_FontUnderline(this.rtb_SDQK);
+                this.rtb_SDQK.Focus();
+            }
+            if (this.tpg_DataJDJH.Focus())
+            {
+                this.Rtb_FontUnderline(this.rtb_JDJH);
+                this.rtb_JDJH.Focus();
+            }
+            if (this.tpg_DataRCJJH.Focus())
+            {
+                this.Rtb_FontUnderline(this.rtb_RCJJH);
+                this.rtb_RCJJH.Focus();
+            }
+            if (this.tpg_DataQTQK.Focus())
+            {
+                this.Rtb_FontUnderline(this.rtb_QTQK);
+                this.rtb_QTQK.Focus();
+            }
+        }
     }
 }

@@ -5,8 +5,9 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Data.Odbc;
 using System.IO;
+using System.Configuration;
+using System.Net;
 using TORRORIX.DA;
-using UPassport.Client;
 
 namespace IxbeRo
 {
@@ -68,7 +69,7 @@ namespace IxbeRo
 
                     ShowClearData();
                     //数据库位置
-                    this.cnnLog = DataPath + "\\DATA\\" + cbb_SelectProject.Text + ".SCD";
+                    cnnLog = DataPath + "\\DATA\\" + cbb_SelectProject.Text + ".SCD";
                     //写入当前工程状态；
                     frm_Project.WorkFileName = this.cbb_SelectProject.Text;
                     //设定当前工程。
@@ -142,7 +143,7 @@ namespace IxbeRo
         {
             if (DATELOG.Length >= 8)
             {
-                cb.DataSource = this.cnnLog;
+                cb.DataSource = cnnLog;
                 DBHelper baseDB = DBHelper.CreateInstance(cb.ConnectionString);
                 string SQLgl = "select * from logmaster where logdate='" + DATELOG.Replace("'", "''") + "'";
                 DataTable dtgl = baseDB.DataTable(SQLgl);
@@ -199,17 +200,17 @@ namespace IxbeRo
         {
 
             //将图片写入到本地；
-            rtf.SaveFile(this.DataPath + "\\YCAN.SCD");
+            rtf.SaveFile(DataPath + "\\YCAN.SCD");
 
             //读取本地的文件；
-            FileInfo fif = new FileInfo(this.DataPath + "\\YCAN.SCD");
+            FileInfo fif = new FileInfo(DataPath + "\\YCAN.SCD");
             FileStream stif = fif.OpenRead();
             byte[] pif = new byte[stif.Length];
             stif.Read(pif, 0, Convert.ToInt32(stif.Length));
             stif.Close();
 
             //删除本地文件；
-            File.Delete(this.DataPath + "\\YCAN.SCD");
+            File.Delete(DataPath + "\\YCAN.SCD");
 
             return pif;
 
@@ -229,7 +230,7 @@ namespace IxbeRo
                     if (dlg == DialogResult.OK)
                     {
                         //操做数据库；
-                        this.cb.DataSource = this.cnnLog;
+                        this.cb.DataSource = cnnLog;
                         DBHelper baseDB = DBHelper.CreateInstance(cb.ConnectionString);
                         //删除施工班组；
                         string SQL0 = "SELECT logid FROM logmaster WHERE(logDate='" + DATELOG.Replace("'", "''") + "')";
@@ -352,7 +353,7 @@ namespace IxbeRo
                 stif.Read(pif, 0, Convert.ToInt32(stif.Length));
                 stif.Close();
                 //写入到当前启动的文件夹中
-                string Sp = this.DataPath;
+                string Sp = DataPath;
                 FileStream Fs = new FileStream(Sp + "\\YCAN.SCD", FileMode.CreateNew);
                 BinaryWriter Bw = new BinaryWriter(Fs);
                 Bw.Write(pif, 0, pif.Length);
@@ -382,8 +383,8 @@ namespace IxbeRo
                 string name = this.dgv_TeamWork.CurrentRow.Cells[0].Value.ToString();
                 if (name != null)
                 {
-                    this.MODE = "FrmAddTeam_EDIT";
-                    this.TeamWorkID = this.dgv_TeamWork.CurrentRow.Cells[0].Value.ToString();
+                    MODE = "FrmAddTeam_EDIT";
+                    TeamWorkID = this.dgv_TeamWork.CurrentRow.Cells[0].Value.ToString();
                     frm_AddTeamWork frm = new frm_AddTeamWork();
                     frm.ShowDialog();
                     MODE = "";
@@ -417,7 +418,7 @@ namespace IxbeRo
 
                         string SQL = "delete from teamworklog WHERE(((teamworklog.teamWorkID)=" + long.Parse(EDITID) + "))";
                         //初始化数据库
-                        this.cb.DataSource = this.cnnLog;
+                        this.cb.DataSource = cnnLog;
                         DBHelper baseDB = DBHelper.CreateInstance(cb.ConnectionString);
                         baseDB.ExecuteSql(SQL);
                         ShowTeamWork();
@@ -473,7 +474,7 @@ namespace IxbeRo
                 {
                     this.saveFileDialog1.FileName = SisBote2;
                     //操做数据库；
-                    this.cb.DataSource = this.cnnLog;
+                    this.cb.DataSource = cnnLog;
                     DBHelper baseDB = DBHelper.CreateInstance(cb.ConnectionString);
                     string SQL0 = "SELECT FJCon FROM FujianLog WHERE(((FujianLog.FujianID)=" + long.Parse(SisBote) + "))";
                     MYDBDataReader RDR = baseDB.DataReader(SQL0);
@@ -512,7 +513,7 @@ namespace IxbeRo
             try
             {
                 //操做数据库；
-                this.cb.DataSource = this.cnnLog;
+                this.cb.DataSource = cnnLog;
                 DBHelper baseDB = DBHelper.CreateInstance(cb.ConnectionString);
                 string SisBote = this.dgv_FJ.CurrentRow.Cells[0].Value.ToString();
                 DialogResult dag = MessageBox.Show("确认删除当前附件？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
@@ -622,6 +623,11 @@ namespace IxbeRo
             RichTextBox rtb = (RichTextBox)sender;
             Rtb_FontFormat(rtb);
         }
+
+        private void rtb_SCJD_TextChanged(object sender, EventArgs e)
+        {
+            Rtb_FontFormat((RichTextBox)sender);
+        }
         #endregion
 
         #region 退出程序
@@ -655,6 +661,86 @@ namespace IxbeRo
             frm_ProjectSetup frm = new frm_ProjectSetup();
             frm.ShowDialog();
             ShowProjectList();
+        }
+        #endregion
+
+        #region 打印
+        private void menu_PrintLogWork_All_Click(object sender, EventArgs e)
+        {
+            ShowPrint("当日日志ALL");
+        }
+
+        private void menu_PrintLogWork_TJ_Click(object sender, EventArgs e)
+        {
+            ShowPrint("当日日志TJ");
+        }
+
+        private void menu_PrintLogAll_All_Click(object sender, EventArgs e)
+        {
+            ShowPrint("所有日志ALL");
+        }
+
+        private void menu_PrintLogAll_TJ_Click(object sender, EventArgs e)
+        {
+            ShowPrint("所有日志TJ");
+        }
+
+        private void menu_PrintTeam_Click(object sender, EventArgs e)
+        {
+            ShowPrint("当日班组");
+        }
+
+        private void menu_PrintTeamAll_Click(object sender, EventArgs e)
+        {
+            ShowPrint("所有班组");
+        }
+
+        private void ShowPrint(string print)
+        {
+            PRINT = print;
+            frm_Print frm = new frm_Print();
+            frm.ShowDialog();
+        }
+        #endregion
+
+        #region 帮助、关于、在线升级
+        private void menu_Help_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("1. 选择或新建工程（设置→工程管理）；\n" +
+                "2. 新建当日日志（文件→新建日志），或在日历、日志列表中打开日志；\n" +
+                "3. 填写各栏内容、天气、施工班组和附件；\n" +
+                "4. 保存日志；\n" +
+                "5. 在“日记查询”中按内容或日期查找日志；\n" +
+                "6. 打印日志和班组记录（文件→打印）。", "帮助", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void menu_About_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(Application.ProductName + "  版本 " + Application.ProductVersion, "关于", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        //升级地址见 App.config 的 UpdateUrl，相对地址从程序所在文件夹算起
+        private void menu_UpdateSetup_Click(object sender, EventArgs e)
+        {
+            string url = ConfigurationManager.AppSettings["UpdateUrl"];
+            try
+            {
+                WebClient wc = new WebClient();
+                wc.BaseAddress = Application.StartupPath + "/";
+                string version = wc.DownloadString(url).Trim();
+                if (new Version(version) > new Version(Application.ProductVersion))
+                {
+                    MessageBox.Show("新版本 " + version + " 可以升级，下载地址：" + url, "在线升级", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                else
+                {
+                    MessageBox.Show("当前版本 " + Application.ProductVersion + " 已是最新版本。", "在线升级", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+            catch
+            {
+                MessageBox.Show("无法读取升级地址：" + url, "在线升级", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
         }
         #endregion
 

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using CNBUILDER.DA;
+using TORRORIX.DA;
 using System.Data;
 using System.IO;
 using Microsoft.Reporting.WinForms;
@@ -34,6 +34,10 @@ namespace IxbeRo
         public string datelog = "";
         public string RTFTF="";
 
+        public static string DATELOG = "", DATELOGold = "", TreeLogLYear = "", TreeLogLMonth = "", TreeLogLDay = "";
+        public static string cnnLog = "", MODE = "", TeamWorkID = "", PRINT = "";
+        public static string DataPath { get { return frm_Project.DataPath; } }
+
         public frm_Main()
         {
             InitializeComponent();
@@ -64,9 +68,8 @@ namespace IxbeRo
         /// </summary>
         /// <param name="Week"></param>
         /// <returns></returns>
-        private string Week(string Week)
+        public static string Week(string Week)
         {
-            Week = System.DateTime.Now.DayOfWeek.ToString();
             switch (Week)
             {
                 case "Sunday":
@@ -136,7 +139,7 @@ namespace IxbeRo
                 string strSelect = "Select LogID,Lyear,LMonth,Lday,week from LogMaster order by LYear,LMonth,LDay";
                 string SqlDataView = "Select Lyear,LMonth,Lday FROM logmaster";
 
-                cb.DataSource = this.cnnLog;
+                cb.DataSource = cnnLog;
                 DBHelper db = DBHelper.CreateInstance(cb.ConnectionString);
 
                 dt.Clear();
@@ -207,7 +210,7 @@ namespace IxbeRo
         {
             try
             {
-                string[] LogDay_Show = new string[12];
+                string[] LogDay_Show = new string[13];
                 string nodeKey = "";
                 DataTable dt_m = this.dt.Copy();
                 DataView myDv = new DataView(dt_m);
@@ -281,7 +284,7 @@ namespace IxbeRo
         private void frm_Main_Load(object sender, EventArgs e)
         {
             this.Text = "示例工程日历（IxbeRo） -  当前工程【" + frm_Project.WorkFileName + "】";
-            this.cnnLog = DataPath+"\\DATA\\" + frm_Project.WorkFileName + ".SCD";
+            cnnLog = DataPath+"\\DATA\\" + frm_Project.WorkFileName + ".SCD";
             this.cbb_FindType.Text = "所有内容";
             FrmSize();
             FontTypeSize();
@@ -411,6 +414,21 @@ namespace IxbeRo
                     this.cdr_LogData.SelectionStart = DateTime.Parse(DATELOG);
                     this.cdr_LogData.SelectionEnd = DateTime.Parse(DATELOG);
                 }
+            }
+        }
+
+        /// <summary>
+        /// 在日历中选择日期时，打开当日日志；当日没有日志时不变
+        /// </summary>
+        private void cdr_LogData_DateSelected(object sender, DateRangeEventArgs e)
+        {
+            string year = e.Start.ToString("yyyy") + "年";
+            string month = e.Start.ToString("MM") + "月";
+            string day = e.Start.ToString("dd") + "日(" + Week(e.Start.DayOfWeek.ToString()) + ")";
+            if (this.tv_LogData.Nodes.ContainsKey(year) && this.tv_LogData.Nodes[year].Nodes.ContainsKey(month)
+                && this.tv_LogData.Nodes[year].Nodes[month].Nodes.ContainsKey(day))
+            {
+                this.tv_LogData.SelectedNode = this.tv_LogData.Nodes[year].Nodes[month].Nodes[day];
             }
         }
 
@@ -554,7 +572,7 @@ namespace IxbeRo
 
         private void btn_FindLog_Click(object sender, EventArgs e)
         {
-            this.cb.DataSource = this.cnnLog;
+            this.cb.DataSource = cnnLog;
             DBHelper db = DBHelper.CreateInstance(cb.ConnectionString);
             string strFind = FindSqlStr();
             if (strFind != "")
@@ -658,7 +676,7 @@ namespace IxbeRo
                     "week" +//22
                     " FROM logMaster WHERE (logDate='" + DATELOG + "')";
 
-                cb.DataSource = this.cnnLog;
+                cb.DataSource = cnnLog;
                 DBHelper db = DBHelper.CreateInstance(cb.ConnectionString);
 
                 db.ExecuteSql("PRAGMA auto_vacuum = 1;");
@@ -751,7 +769,7 @@ namespace IxbeRo
                 string strSQLTeam = @"SELECT teamWorkID,teamworklog.logID,teamID,teamName,teamWorkNum,teamLader,attendNum,ProjectName,workName, workInfo " +
                     "FROM teamWorkLog, logMaster WHERE (((teamWorkLog.logID)=(logMaster.logID)) AND ((logMaster.logDate)='" + DATELOG + "'))";
 
-                cb.DataSource = this.cnnLog;
+                cb.DataSource = cnnLog;
                 DBHelper db = DBHelper.CreateInstance(cb.ConnectionString);
                 DataTable resultTeam = new DataTable();
 
@@ -791,7 +809,7 @@ namespace IxbeRo
                 string strSQLFJ = @"SELECT fujianID,fujianlog.logID,FJname,FJFileName,FJbz " +
                     "FROM fujianlog, logMaster WHERE (((fujianlog.logID)=(logMaster.logID)) AND ((logMaster.logDate)='" + DATELOG + "'))";
 
-                cb.DataSource = this.cnnLog;
+                cb.DataSource = cnnLog;
                 DBHelper db = DBHelper.CreateInstance(cb.ConnectionString);
                 DataTable resultFJ = new DataTable();
 
@@ -824,7 +842,7 @@ namespace IxbeRo
             {
                 cbb_SelectProject.Items.Clear();
 
-                cb.DataSource = this.cnnProject;
+                cb.DataSource = frm_Project.cnnProject;
                 string strSQLTeam = @"Select ProjectName from project";
                 DBHelper db = DBHelper.CreateInstance(cb.ConnectionString);
                 MYDBDataReader result = db.DataReader(strSQLTeam);

@@ -1,0 +1,93 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using TORRORIX.DA;
+
+namespace IxbeRo
+{
+    public partial class frm_Project : Form
+    {
+        public static string DataPath = Application.StartupPath;
+        public static string cnnProject = DataPath + "\\SELBEVEX.SCD";
+        public static string WorkFileName = "";
+        public static string renycan = "";
+
+        private MYDBConnectionStringBuilder cb = new MYDBConnectionStringBuilder();
+
+        public frm_Project()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 按结构文件（Schema 下的 .sql）新建数据文件
+        /// </summary>
+        public static void CreateDataFile(string fileName, string schema)
+        {
+            using (StreamReader sr = new StreamReader(typeof(frm_Project).Assembly.GetManifestResourceStream(schema)))
+            {
+                MYDBConnectionStringBuilder cbNew = new MYDBConnectionStringBuilder();
+                cbNew.DataSource = fileName;
+                DBHelper.CreateInstance(cbNew.ConnectionString).ExecuteSql(sr.ReadToEnd());
+            }
+        }
+
+        private void frm_Project_Load(object sender, EventArgs e)
+        {
+            if (!File.Exists(cnnProject))
+            {
+                CreateDataFile(cnnProject, "SELBEVEX.sql");
+            }
+            ShowProject();
+        }
+
+        private void ShowProject()
+        {
+            lbx_Project.Items.Clear();
+            cb.DataSource = cnnProject;
+            DBHelper db = DBHelper.CreateInstance(cb.ConnectionString);
+            MYDBDataReader result = db.DataReader("Select ProjectName from project");
+            while (result.Read())
+            {
+                lbx_Project.Items.Add(result.GetValue(0).ToString().Trim());
+            }
+            result.Close();
+        }
+
+        private void btn_Open_Click(object sender, EventArgs e)
+        {
+            if (lbx_Project.SelectedItem == null)
+            {
+                MessageBox.Show("请选择工程", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            WorkFileName = lbx_Project.SelectedItem.ToString();
+            this.DialogResult = DialogResult.OK;
+        }
+
+        private void btn_Setup_Click(object sender, EventArgs e)
+        {
+            frm_ProjectSetup frm = new frm_ProjectSetup();
+            frm.ShowDialog();
+            ShowProject();
+        }
+
+        //备份工程文件，备份文件名由 frmfile 输入
+        private void btn_Backup_Click(object sender, EventArgs e)
+        {
+            renycan = "";
+            frmfile frm = new frmfile();
+            frm.ShowDialog();
+            if (renycan != "")
+            {
+                File.Copy(cnnProject, DataPath + "\\" + renycan);
+                MessageBox.Show("工程文件已备份为【" + renycan + "】", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        private void btn_Exit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
