@@ -551,7 +551,7 @@ namespace IxbeRo
                 {
                     strSQL = "SELECT lyear,lmonth,lday FROM logmaster WHERE ((logDate >='"
                                     + this.dtp_FindUP.Value.ToString("yyyy-MM-dd") + "' AND logDate<='" + this.dtp_FindDown.Value.ToString("yyyy-MM-dd")
-                                    + "') AND " + strFind + ") ORDER BY logDate";
+                                    + "') AND (" + strFind + ")) ORDER BY logDate";
                 }
             }
             else
