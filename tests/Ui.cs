@@ -85,7 +85,12 @@ public abstract class Ui : IDisposable
 
     protected static T Get<T>(object o, string field)
     {
-        return (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        Type type = o.GetType();
+        while (type.GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance) == null)
+        {
+            type = type.BaseType;
+        }
+        return (T)type.GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
     }
 
     /// <summary>Calls a form's own method, an event handler getting (null, EventArgs.Empty).</summary>
@@ -102,13 +107,24 @@ public abstract class Ui : IDisposable
         }
         catch (TargetInvocationException e)
         {
-            throw e.InnerException;
+            System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+            throw;
         }
     }
 
     protected static void Click(Form f, string button)
     {
         Get<Button>(f, button).PerformClick();
+    }
+
+    /// <summary>Answers one of the program's file dialogs with that path, typed into its name box and confirmed.</summary>
+    protected static Action<Form> ChooseFile(FileDialog dialog, string path)
+    {
+        return f =>
+        {
+            Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+            Get<Button>(dialog, "openSaveButton").PerformClick();
+        };
     }
 
     protected static Action<Form> Answer(DialogResult result)
