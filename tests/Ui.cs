@@ -134,26 +134,50 @@ public abstract class Ui : IDisposable
 
     /// <summary>
     /// Runs the action; each modal window it opens is handed, in turn, to the next answer (Cancel once they run out).
+    /// An answer that fails, or a window still open 10 s after its answer, is closed and fails the test.
     /// Returns what each window said: a message box's text, else the window's title.
     /// </summary>
     protected static List<string> Dialogs(Action action, params Action<Form>[] answers)
     {
         List<string> seen = new List<string>();
         Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
-        HashSet<Form> handled = new HashSet<Form>();
+        Dictionary<Form, DateTime> handled = new Dictionary<Form, DateTime>();
+        Exception failure = null;
         Timer timer = new Timer();
         timer.Interval = 50;
         timer.Tick += delegate
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
             {
-                if (f.Modal && f.Visible && handled.Add(f))
+                if (!f.Modal || !f.Visible)
                 {
-                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    seen.Add(text != null ? (string)text.GetValue(f) : f.Text);
-                    Action<Form> answer = queue.Count > 0 ? queue.Dequeue() : Answer(DialogResult.Cancel);
-                    f.BeginInvoke((MethodInvoker)delegate { answer(f); });
+                    continue;
                 }
+                if (handled.ContainsKey(f))
+                {
+                    if (DateTime.Now - handled[f] > TimeSpan.FromSeconds(10))
+                    {
+                        failure = failure ?? new TimeoutException("no answer closed " + f.Text);
+                        f.DialogResult = DialogResult.Cancel;
+                    }
+                    continue;
+                }
+                handled[f] = DateTime.Now;
+                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                seen.Add(text != null ? (string)text.GetValue(f) : f.Text);
+                Action<Form> answer = queue.Count > 0 ? queue.Dequeue() : Answer(DialogResult.Cancel);
+                f.BeginInvoke((MethodInvoker)delegate
+                {
+                    try
+                    {
+                        answer(f);
+                    }
+                    catch (Exception e)
+                    {
+                        failure = failure ?? e;
+                        f.DialogResult = DialogResult.Cancel;
+                    }
+                });
             }
         };
         timer.Start();
@@ -165,6 +189,10 @@ public abstract class Ui : IDisposable
         finally
         {
             timer.Dispose();
+        }
+        if (failure != null)
+        {
+            System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
         }
         return seen;
     }
