@@ -2,7 +2,6 @@
 // renderer that no package registry here serves. It does not render the RDLC layout: RefreshReport()
 // shows, as plain read-only text, the report's name and the rows of its data sources, each column's
 // name and value, leaving out binary columns.
-using System;
 using System.Collections;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
