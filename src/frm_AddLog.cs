@@ -27,6 +27,10 @@ namespace IxbeRo
         {
             DateTime LogDay = this.dtp_LogDate.Value.Date;
             string logDate = LogDay.ToString("yyyy-MM-dd");
+            string LYear = LogDay.ToString("yyyy") + "年";
+            string LMonth = LogDay.ToString("MM") + "月";
+            string LDay = LogDay.ToString("dd") + "日";
+            string week = frm_Main.Week(LogDay.DayOfWeek.ToString());
             string SQL = "select * from logmaster where logdate='" + logDate + "'";
             cb.DataSource = frm_Main.cnnLog;
             DBHelper baseDB = DBHelper.CreateInstance(cb.ConnectionString);
@@ -53,10 +57,10 @@ namespace IxbeRo
                     emptyRtf = Encoding.ASCII.GetBytes(rtb.Rtf);
                 }
                 DataRow drLog = dtLog.NewRow();
-                drLog["LYear"] = LogDay.ToString("yyyy") + "年";
-                drLog["LMonth"] = LogDay.ToString("MM") + "月";
-                drLog["LDay"] = LogDay.ToString("dd") + "日";
-                drLog["week"] = frm_Main.Week(LogDay.DayOfWeek.ToString());
+                drLog["LYear"] = LYear;
+                drLog["LMonth"] = LMonth;
+                drLog["LDay"] = LDay;
+                drLog["week"] = week;
                 drLog["logDate"] = logDate;
                 foreach (string section in new string[] { "SCJD", "CZWT", "ZLQK", "LWWJ", "HYJL", "BGQZ", "SJBG", "YZBG", "SGDWBG", "CLSB", "SGJJ", "SDQK", "JDJH", "RCJJH", "QTQK" })
                 {
@@ -71,9 +75,9 @@ namespace IxbeRo
                 baseDB.Update(dtLog, SQL);
             }
             //日志目录树中当日的节点
-            frm_Main.TreeLogLYear = LogDay.ToString("yyyy") + "年";
-            frm_Main.TreeLogLMonth = LogDay.ToString("MM") + "月";
-            frm_Main.TreeLogLDay = LogDay.ToString("dd") + "日(" + frm_Main.Week(LogDay.DayOfWeek.ToString()) + ")";
+            frm_Main.TreeLogLYear = LYear;
+            frm_Main.TreeLogLMonth = LMonth;
+            frm_Main.TreeLogLDay = LDay + "(" + week + ")";
             this.Close();
         }
 
