@@ -18,6 +18,7 @@ namespace IxbeRo
             this.components = new System.ComponentModel.Container();
             this.dgv_Team = new System.Windows.Forms.DataGridView();
             this.bds_Team = new System.Windows.Forms.BindingSource(this.components);
+            this.btn_Add = new System.Windows.Forms.Button();
             this.btn_Delete = new System.Windows.Forms.Button();
             this.btn_Save = new System.Windows.Forms.Button();
             this.btn_Close = new System.Windows.Forms.Button();
@@ -27,12 +28,23 @@ namespace IxbeRo
             // 
             // dgv_Team
             // 
+            this.dgv_Team.AllowUserToAddRows = false;
             this.dgv_Team.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_Team.Location = new System.Drawing.Point(12, 12);
             this.dgv_Team.Name = "dgv_Team";
             this.dgv_Team.RowTemplate.Height = 23;
             this.dgv_Team.Size = new System.Drawing.Size(400, 260);
             this.dgv_Team.TabIndex = 0;
+            // 
+            // btn_Add
+            // 
+            this.btn_Add.Location = new System.Drawing.Point(30, 285);
+            this.btn_Add.Name = "btn_Add";
+            this.btn_Add.Size = new System.Drawing.Size(75, 30);
+            this.btn_Add.TabIndex = 4;
+            this.btn_Add.Text = "添加(&A)";
+            this.btn_Add.UseVisualStyleBackColor = true;
+            this.btn_Add.Click += new System.EventHandler(this.btn_Add_Click);
             // 
             // btn_Delete
             // 
@@ -72,6 +84,7 @@ namespace IxbeRo
             this.Controls.Add(this.btn_Close);
             this.Controls.Add(this.btn_Save);
             this.Controls.Add(this.btn_Delete);
+            this.Controls.Add(this.btn_Add);
             this.Controls.Add(this.dgv_Team);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
@@ -89,6 +102,7 @@ namespace IxbeRo
 
         private System.Windows.Forms.DataGridView dgv_Team;
         private System.Windows.Forms.BindingSource bds_Team;
+        private System.Windows.Forms.Button btn_Add;
         private System.Windows.Forms.Button btn_Delete;
         private System.Windows.Forms.Button btn_Save;
         private System.Windows.Forms.Button btn_Close;

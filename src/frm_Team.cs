@@ -35,6 +35,12 @@ namespace IxbeRo
             dgv_Team.Columns["teamName"].Width = 150;
         }
 
+        private void btn_Add_Click(object sender, EventArgs e)
+        {
+            dtTeam.Rows.Add(dtTeam.NewRow());
+            bds_Team.Position = bds_Team.Count - 1;
+        }
+
         private void btn_Delete_Click(object sender, EventArgs e)
         {
             if (bds_Team.Current != null)

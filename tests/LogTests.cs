@@ -79,7 +79,7 @@ public class LogTests : Ui
     {
         frm_Main main = OpenMain();
         NewLog(main, Monday);
-        Get<RichTextBox>(main, "rtb_JDJH").Text = "Pour the slab";
+        Get<RichTextBox>(main, "rtb_JDJH").Text = "Pour the owner's slab";
         Get<ToolStripComboBox>(main, "tool_DataAmWeather").Text = "晴";
         Get<ToolStripTextBox>(main, "tool_DataTemperatureH").Text = "12";
         Call(main, "menu_SaveLog_Click");
@@ -88,10 +88,10 @@ public class LogTests : Ui
 
         main = OpenMain();
         SelectDay(main, "2026年", "01月", "05日(星期一)");
-        Assert.Equal("Pour the slab", Get<RichTextBox>(main, "rtb_JDJH").Text);
+        Assert.Equal("Pour the owner's slab", Get<RichTextBox>(main, "rtb_JDJH").Text);
         Assert.Equal("晴", Get<ToolStripComboBox>(main, "tool_DataAmWeather").Text);
         Assert.Equal("12", Get<ToolStripTextBox>(main, "tool_DataTemperatureH").Text);
-        Assert.Equal("Pour the slab", Scalar(frm_Main.cnnLog, "SELECT JDJHtxt FROM LogMaster"));
+        Assert.Equal("Pour the owner's slab", Scalar(frm_Main.cnnLog, "SELECT JDJHtxt FROM LogMaster"));
     }
 
     [Fact]
@@ -105,6 +105,9 @@ public class LogTests : Ui
         Assert.Equal(0L, Scalar(frm_Main.cnnLog, "SELECT (SELECT count(*) FROM LogMaster) + (SELECT count(*) FROM TeamWorkLog) + (SELECT count(*) FROM FujianLog)"));
         Assert.Empty(Get<TreeView>(main, "tv_LogData").Nodes);
         Assert.Equal("", frm_Main.DATELOG);
+        Assert.Equal(new[] { "新建日志" }, NewLog(main, Friday));
+        Assert.Equal(10, Get<DataGridView>(main, "dgv_TeamWork").Columns.Count);
+        Assert.Equal(5, Get<DataGridView>(main, "dgv_FJ").Columns.Count);
     }
 
     [Fact]

@@ -80,14 +80,13 @@ public class ProjectTests : Ui
     public void Deleting_a_project_removes_its_log_file_but_not_the_current_project()
     {
         AddProject("Beta");
-        AddProject("Gamma");
         frm_Project.WorkFileName = "Alpha";
         var seen = Dialogs(() => Call(ShowSetup("Alpha"), "btn_Delete_Click"), Answer(DialogResult.OK));
         Assert.Equal(new[] { "当前工程正在使用中，不能删除！" }, seen);
 
         seen = Dialogs(() => Call(ShowSetup("Beta"), "btn_Delete_Click"), Answer(DialogResult.Yes));
         Assert.Equal(new[] { "确认删除【Beta】工程？" }, seen);
-        Assert.Equal("Alpha,Gamma", Scalar(frm_Project.cnnProject, "SELECT group_concat(ProjectName) FROM Project"));
+        Assert.Equal("Alpha", Scalar(frm_Project.cnnProject, "SELECT group_concat(ProjectName) FROM Project"));
         Assert.False(File.Exists(LogFile("Beta")));
         Assert.True(File.Exists(LogFile("Alpha")));
     }

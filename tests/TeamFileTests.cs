@@ -51,23 +51,27 @@ public class TeamFileTests : Ui
     {
         Dialogs(() => Call(main, "btn_TeamSetup_Click"), f =>
         {
-            BindingSource teams = Get<BindingSource>(f, "bds_Team");
-            DataRowView added = (DataRowView)teams.AddNew();
-            added["teamName"] = "Carpenters";
-            added["teamWorkNum"] = "6";
-            teams.EndEdit();
-            ((DataRowView)teams[0])["teamLader"] = "Zhao";
-            teams.Position = 1;
+            DataGridView grid = Get<DataGridView>(f, "dgv_Team");
+            foreach (string name in new[] { "Carpenters", "Painters", "Roofers" })
+            {
+                Click(f, "btn_Add");
+                grid.CurrentRow.Cells["teamName"].Value = name;
+                grid.CurrentRow.Cells["teamWorkNum"].Value = "6";
+            }
+            grid.Rows[0].Cells["teamLader"].Value = "Zhao";
+            Assert.Equal(5, grid.Rows.Count);
+            grid.CurrentCell = grid.Rows[4].Cells["teamName"];
             Click(f, "btn_Delete");
             Click(f, "btn_Save");
+            Assert.Equal(4, grid.Rows.Count);
             Click(f, "btn_Close");
         });
 
-        Assert.Equal("Masons:Zhao,Carpenters:", Scalar(frm_Main.cnnLog, "SELECT group_concat(teamName || ':' || ifnull(teamLader,'')) FROM Team"));
+        Assert.Equal("Masons:Zhao,Welders:Wang,Carpenters:,Painters:", Scalar(frm_Main.cnnLog, "SELECT group_concat(teamName || ':' || ifnull(teamLader,'')) FROM Team"));
         Dialogs(() => Call(main, "btn_TeamAdd_Click"), f =>
         {
             ComboBox box = Get<ComboBox>(f, "cbb_Team");
-            Assert.Equal(new[] { "Masons", "Carpenters" }, box.Items.Cast<DataRowView>().Select(r => r["teamName"]));
+            Assert.Equal(new[] { "Masons", "Welders", "Carpenters", "Painters" }, box.Items.Cast<DataRowView>().Select(r => r["teamName"]));
             Assert.Equal(-1, box.SelectedIndex);
             Click(f, "btn_Cancel");
         });
@@ -119,10 +123,10 @@ public class TeamFileTests : Ui
         AddTeamWork("Masons", "10");
         AddTeamWork("Welders", "2");
         DataGridView grid = Get<DataGridView>(main, "dgv_TeamWork");
-        grid.CurrentCell = grid.Rows[0].Cells[3];
+        grid.CurrentCell = grid.Rows[1].Cells[3];
 
         Assert.Equal(new[] { "确认删除？" }, Dialogs(() => Call(main, "btn_TeamDelete_Click"), Answer(DialogResult.OK)));
-        Assert.Equal(new object[] { "Welders" }, Column(grid, 3));
+        Assert.Equal(new object[] { "Masons" }, Column(grid, 3));
     }
 
     [Fact]
@@ -154,9 +158,9 @@ public class TeamFileTests : Ui
         AttachFile("a.txt", new byte[] { 65 });
         AttachFile("b.txt", new byte[] { 66 });
         DataGridView grid = Get<DataGridView>(main, "dgv_FJ");
-        grid.CurrentCell = grid.Rows[0].Cells[2];
+        grid.CurrentCell = grid.Rows[1].Cells[2];
 
         Assert.Equal(new[] { "确认删除当前附件？" }, Dialogs(() => Call(main, "btn_FjDEL_Click"), Answer(DialogResult.OK)));
-        Assert.Equal(new object[] { "b.txt" }, Column(grid, 3));
+        Assert.Equal(new object[] { "a.txt" }, Column(grid, 3));
     }
 }

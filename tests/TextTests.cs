@@ -75,6 +75,15 @@ public class TextTests : Ui
         Assert.False(Get<ToolStripButton>(main, "tool_Italic").Checked);
         Assert.True(Get<ToolStripButton>(main, "tool_Right").Checked);
         Assert.Equal("四号", Get<ToolStripComboBox>(main, "tool_FontSize").SelectedItem);
+
+        box.Select(0, 2);
+        box.SelectionFont = new Font(box.Font.FontFamily, 10.5f);
+        Point at = box.GetPositionFromCharIndex(1);
+        MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, at.X + 1, at.Y + 3, 0);
+        Call(box, "OnMouseDown", click);
+        Call(box, "OnMouseUp", click);
+        Assert.False(Get<ToolStripButton>(main, "tool_Bold").Checked);
+        Assert.Equal("五号", Get<ToolStripComboBox>(main, "tool_FontSize").SelectedItem);
     }
 
     [Fact]
@@ -105,28 +114,53 @@ public class TextTests : Ui
     }
 
     [Fact]
+    public void A_font_chosen_in_the_font_dialog_applies_to_the_section_and_stays_usable()
+    {
+        ListBox sizes = Get<ListBox>(Get<FontDialog>(main, "fontDialog1"), "fontsizeListBox");
+        Action<Form> chooseSize = f => { sizes.SelectedIndex = sizes.SelectedIndex == 8 ? 4 : 8; f.DialogResult = DialogResult.OK; };
+        RichTextBox first = Typed("CZWT", "first");
+        SelectTab("CZWT");
+        Dialogs(() => Call(main, "tool_TextFormat_Click"), chooseSize);
+        float chosen = float.Parse(sizes.SelectedItem.ToString());
+        Typed("ZLQK", "second");
+        SelectTab("ZLQK");
+        Dialogs(() => Call(main, "tool_TextFormat_Click"), chooseSize);
+
+        SelectTab("CZWT");
+        Assert.Empty(Dialogs(() => first.Refresh()));
+        first.SelectAll();
+        Assert.Equal(chosen, first.SelectionFont.Size);
+    }
+
+    [Fact]
     public void Cut_and_paste_move_text_between_sections()
     {
-        Typed("SCJD", "move me");
+        Typed("SCJD", "2号楼基础垫层浇筑");
         SelectTab("SCJD");
         Call(main, "tool_Cut_Click");
         Assert.Equal("", Section("SCJD").Text);
 
-        Typed("SGDWBG", "to replace");
+        RichTextBox box = Section("SGDWBG");
+        box.Text = "Plan: ";
+        box.Select(box.TextLength, 0);
         SelectTab("BG", "SGDWBG");
         Call(main, "tool_paste_Click");
-        Assert.Equal("move me", Section("SGDWBG").Text.TrimEnd());
+        Assert.Equal("Plan: 2号楼基础垫层浇筑", box.Text.TrimEnd());
+        Assert.Equal("Plan: 2号楼基础垫层浇筑".Length, box.SelectionStart);
     }
 
     [Fact]
     public void Importing_a_text_file_fills_the_selected_section()
     {
-        string file = Path.Combine(Dir, "notes.txt");
-        File.WriteAllText(file, "Concrete delivered");
+        string file = Path.Combine(Dir, "notes.txt"), rtf = Path.Combine(Dir, "notes.rtf");
+        File.WriteAllText(file, "塔吊QTZ80 2台");
+        File.WriteAllText(rtf, @"{\rtf1 Concrete \b delivered\b0}");
         SelectTab("LWWJ");
 
         Dialogs(() => Call(main, "tool_DuctText_Click"), ChooseFile(Get<OpenFileDialog>(main, "openFileDialog1"), file));
+        Assert.Equal("塔吊QTZ80 2台", Section("LWWJ").Text.TrimEnd());
+        Assert.DoesNotContain("QTZ80", Section("SCJD").Text);
+        Dialogs(() => Call(main, "tool_DuctText_Click"), ChooseFile(Get<OpenFileDialog>(main, "openFileDialog1"), rtf));
         Assert.Equal("Concrete delivered", Section("LWWJ").Text.TrimEnd());
-        Assert.DoesNotContain("Concrete", Section("SCJD").Text);
     }
 }

@@ -21,6 +21,8 @@ public abstract class Ui : IDisposable
     {
         Dir = Path.Combine(Path.GetTempPath(), "ixbero-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(Dir);
+        // Mono's file dialogs fall back to the desktop folder once the folder they remember is deleted
+        Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
         frm_Project.DataPath = Dir;
         frm_Project.cnnProject = Dir + "\\SELBEVEX.SCD";
         frm_Project.WorkFileName = "";

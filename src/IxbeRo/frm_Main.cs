@@ -562,77 +562,77 @@ namespace IxbeRo
         {
             if (this.tpg_DataSCJD.Focus())
             {
-                this.rtb_SCJD.Paste();
+                this.rtb_SCJD.SelectedText = Clipboard.GetText();
                 this.rtb_SCJD.Focus();
             }
             if (this.tpg_DataCZWT.Focus())
             {
-                this.rtb_CZWT.Paste();
+                this.rtb_CZWT.SelectedText = Clipboard.GetText();
                 this.rtb_CZWT.Focus();
             }
             if (this.tpg_DataZLQK.Focus())
             {
-                this.rtb_ZLQK.Paste();
+                this.rtb_ZLQK.SelectedText = Clipboard.GetText();
                 this.rtb_ZLQK.Focus();
             }
             if (this.tpg_DataLWWJ.Focus())
             {
-                this.rtb_LWWJ.Paste();
+                this.rtb_LWWJ.SelectedText = Clipboard.GetText();
                 this.rtb_LWWJ.Focus();
             }
             if (this.tpg_DataHYJL.Focus())
             {
-                this.rtb_HYJL.Paste();
+                this.rtb_HYJL.SelectedText = Clipboard.GetText();
                 this.rtb_HYJL.Focus();
             }
             if (this.tpg_DataBGQZ.Focus())
             {
-                this.rtb_BGQZ.Paste();
+                this.rtb_BGQZ.SelectedText = Clipboard.GetText();
                 this.rtb_BGQZ.Focus();
             }
             if (this.tpg_DataSJBG.Focus())
             {
-                this.rtb_SJBG.Paste();
+                this.rtb_SJBG.SelectedText = Clipboard.GetText();
                 this.rtb_SJBG.Focus();
             }
             if (this.tpg_DataYZBG.Focus())
             {
-                this.rtb_YZBG.Paste();
+                this.rtb_YZBG.SelectedText = Clipboard.GetText();
                 this.rtb_YZBG.Focus();
             }
             if (this.tpg_DataSGDWBG.Focus())
             {
-                this.rtb_SGDWBG.Paste();
+                this.rtb_SGDWBG.SelectedText = Clipboard.GetText();
                 this.rtb_SGDWBG.Focus();
             }
             if (this.tpg_DataCLSB.Focus())
             {
-                this.rtb_CLSB.Paste();
+                this.rtb_CLSB.SelectedText = Clipboard.GetText();
                 this.rtb_CLSB.Focus();
             }
             if (this.tpg_DataSGJJ.Focus())
             {
-                this.rtb_SGJJ.Paste();
+                this.rtb_SGJJ.SelectedText = Clipboard.GetText();
                 this.rtb_SGJJ.Focus();
             }
             if (this.tpg_DataSDQK.Focus())
             {
-                this.rtb_SDQK.Paste();
+                this.rtb_SDQK.SelectedText = Clipboard.GetText();
                 this.rtb_SDQK.Focus();
             }
             if (this.tpg_DataJDJH.Focus())
             {
-                this.rtb_JDJH.Paste();
+                this.rtb_JDJH.SelectedText = Clipboard.GetText();
                 this.rtb_JDJH.Focus();
             }
             if (this.tpg_DataRCJJH.Focus())
             {
-                this.rtb_RCJJH.Paste();
+                this.rtb_RCJJH.SelectedText = Clipboard.GetText();
                 this.rtb_RCJJH.Focus();
             }
             if (this.tpg_DataQTQK.Focus())
             {
-                this.rtb_QTQK.Paste();
+                this.rtb_QTQK.SelectedText = Clipboard.GetText();
                 this.rtb_QTQK.Focus();
             }
         }

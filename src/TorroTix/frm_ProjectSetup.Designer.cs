@@ -180,6 +180,7 @@ namespace IxbeRo
 			dt.Columns["JLDW"].ColumnName = "监理单位";
 			dt.Columns["BZR"].ColumnName = "监制人";
 			dt.Columns["BZRQ"].ColumnName = "编制日期";
+			bds_Project.Position = 0;
 			bds_Project.DataSource = dt;
 			dgv_Project.DataSource = bds_Project;
 			dgv_Project.Columns[0].Visible = false;

@@ -33,8 +33,8 @@ namespace IxbeRo
             this.rtb_RCJJH.Clear();
             this.rtb_QTQK.Clear();
 
-            this.dgv_FJ.Columns.Clear();
-            this.dgv_TeamWork.Columns.Clear();
+            this.dgv_FJ.DataSource = null;
+            this.dgv_TeamWork.DataSource = null;
             this.tool_DataDatetime.Text = "当前未打开日志";
             this.tool_DataAmWeather.Text = "";
             this.tool_DataPmWeather.Text = "";
@@ -164,21 +164,21 @@ namespace IxbeRo
                 drgl["RCJJH"] = RtbByte(rtb_RCJJH);
                 drgl["QTQK"] = RtbByte(rtb_QTQK);
 
-                drgl["SCJDtxt"] = this.rtb_SCJD.Text.Replace("'", "''");
-                drgl["CZWTtxt"] = this.rtb_CZWT.Text.Replace("'", "''");
-                drgl["ZLQKtxt"] = this.rtb_ZLQK.Text.Replace("'", "''");
-                drgl["LWWJtxt"] = this.rtb_LWWJ.Text.Replace("'", "''");
-                drgl["HYJLtxt"] = this.rtb_HYJL.Text.Replace("'", "''");
-                drgl["BGQZtxt"] = this.rtb_BGQZ.Text.Replace("'", "''");
-                drgl["SJBGtxt"] = this.rtb_SJBG.Text.Replace("'", "''");
-                drgl["YZBGtxt"] = this.rtb_YZBG.Text.Replace("'", "''");
-                drgl["SGDWBGtxt"] = this.rtb_SGDWBG.Text.Replace("'", "''");
-                drgl["CLSBtxt"] = this.rtb_CLSB.Text.Replace("'", "''");
-                drgl["SGJJtxt"] = this.rtb_SGJJ.Text.Replace("'", "''");
-                drgl["SDQKtxt"] = this.rtb_SDQK.Text.Replace("'", "''");
-                drgl["JDJHtxt"] = this.rtb_JDJH.Text.Replace("'", "''");
-                drgl["RCJJHtxt"] = this.rtb_RCJJH.Text.Replace("'", "''");
-                drgl["QTQKtxt"] = this.rtb_QTQK.Text.Replace("'", "''");
+                drgl["SCJDtxt"] = this.rtb_SCJD.Text;
+                drgl["CZWTtxt"] = this.rtb_CZWT.Text;
+                drgl["ZLQKtxt"] = this.rtb_ZLQK.Text;
+                drgl["LWWJtxt"] = this.rtb_LWWJ.Text;
+                drgl["HYJLtxt"] = this.rtb_HYJL.Text;
+                drgl["BGQZtxt"] = this.rtb_BGQZ.Text;
+                drgl["SJBGtxt"] = this.rtb_SJBG.Text;
+                drgl["YZBGtxt"] = this.rtb_YZBG.Text;
+                drgl["SGDWBGtxt"] = this.rtb_SGDWBG.Text;
+                drgl["CLSBtxt"] = this.rtb_CLSB.Text;
+                drgl["SGJJtxt"] = this.rtb_SGJJ.Text;
+                drgl["SDQKtxt"] = this.rtb_SDQK.Text;
+                drgl["JDJHtxt"] = this.rtb_JDJH.Text;
+                drgl["RCJJHtxt"] = this.rtb_RCJJH.Text;
+                drgl["QTQKtxt"] = this.rtb_QTQK.Text;
 
                 drgl["AmWeather"] = this.tool_DataAmWeather.Text;
                 drgl["PmWeather"] = this.tool_DataPmWeather.Text;
@@ -341,7 +341,7 @@ namespace IxbeRo
                 if (openFileDialog1.ShowDialog().Equals(DialogResult.OK))
                 {
                     FileInfo fif = new FileInfo(openFileDialog1.FileName);
-                    Rtb.LoadFile(openFileDialog1.FileName);
+                    Rtb.LoadFile(openFileDialog1.FileName, fif.Extension.ToLower() == ".rtf" ? RichTextBoxStreamType.RichText : RichTextBoxStreamType.PlainText);
                 }
             }
             catch
@@ -771,7 +771,7 @@ namespace IxbeRo
             {
                 if (Rtb.SelectedText != null)
                 {
-                    Rtb.Select();
+                    Rtb.Select(Rtb.SelectionStart, Rtb.SelectionLength);
                     //字体
                     this.tool_FontType.SelectedItem = Rtb.SelectionFont.Name.ToString().Trim();
                     //字号
@@ -919,7 +919,7 @@ namespace IxbeRo
         {
             if (fontDialog1.ShowDialog() == DialogResult.OK)
             {
-                Rtb.SelectionFont = fontDialog1.Font;
+                Rtb.SelectionFont = new Font(fontDialog1.Font, fontDialog1.Font.Style);
             }
         }
 

@@ -782,6 +782,7 @@ namespace IxbeRo
                 resultTeam.Columns["workName"].ColumnName = "施工部位";
                 resultTeam.Columns["workInfo"].ColumnName = "施工情况";
 
+                bds_Team.Position = 0;
                 bds_Team.DataSource = resultTeam;
                 dgv_TeamWork.DataSource = bds_Team;
 
@@ -818,6 +819,7 @@ namespace IxbeRo
                 resultFJ.Columns["fjfilename"].ColumnName = "文件名称";
                 resultFJ.Columns["fjbz"].ColumnName = "备注";
 
+                bds_FJ.Position = 0;
                 bds_FJ.DataSource = resultFJ;
                 dgv_FJ.DataSource = bds_FJ;
 
