@@ -69,6 +69,12 @@ namespace IxbeRo
                     this.tb_ProjectName.Focus();
                     return;
                 }
+                if (ProjectName.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0)
+                {
+                    MessageBox.Show("工程名称不能包含 \\ / : * ? \" < > | 等字符，请重新输入！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    this.tb_ProjectName.Focus();
+                    return;
+                }
                 MYDBDataReader RDR = db.DataReader("SELECT ProjectID FROM Project WHERE(ProjectName='" + ProjectName.Replace("'", "''") + "')");
                 bool exists = RDR.HasRows;
                 RDR.Close();

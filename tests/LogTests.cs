@@ -87,11 +87,18 @@ public class LogTests : Ui
         main.Close();
 
         main = OpenMain();
-        SelectDay(main, "2026年", "01月", "05日(星期一)");
+        Dialogs(() => SelectDay(main, "2026年", "01月", "05日(星期一)"), Answer(DialogResult.No));
         Assert.Equal("Pour the owner's slab", Get<RichTextBox>(main, "rtb_JDJH").Text);
         Assert.Equal("晴", Get<ToolStripComboBox>(main, "tool_DataAmWeather").Text);
         Assert.Equal("12", Get<ToolStripTextBox>(main, "tool_DataTemperatureH").Text);
         Assert.Equal("Pour the owner's slab", Scalar(frm_Main.cnnLog, "SELECT JDJHtxt FROM LogMaster"));
+
+        NewLog(main, Friday, Answer(DialogResult.No));
+        Db(frm_Main.cnnLog).ExecuteSql("UPDATE LogMaster SET SCJD=CAST('{\\rtf1 \\''zz}' AS BLOB) WHERE logDate='2026-01-09'");
+        Dialogs(() => SelectDay(main, "2026年", "01月", "05日(星期一)"), Answer(DialogResult.No));
+        Assert.Equal(2, Dialogs(() => SelectDay(main, "2026年", "01月", "09日(星期五)"), Answer(DialogResult.No), Answer(DialogResult.OK)).Count);
+        Assert.Single(Dialogs(() => SelectDay(main, "2026年", "01月", "05日(星期一)"), Answer(DialogResult.No), Answer(DialogResult.OK)));
+        Assert.Equal("Pour the owner's slab", Get<RichTextBox>(main, "rtb_JDJH").Text);
     }
 
     [Fact]

@@ -43,6 +43,15 @@ public class PrintTests : Ui
         string tj = Print("menu_PrintLogWork_TJ_Click", "rv_LogWork");
         Assert.StartsWith("IxbeRo.rt_Log-TJ.rdlc", tj);
         Assert.Contains("logDate: 2026-01-09", tj);
+
+        Dialogs(() => Call(main, "menu_PrintLogWork_All_Click"), f =>
+        {
+            Get<ToolStripMenuItem>(f, "天津模板ToolStripMenuItem").PerformClick();
+            tj = Get<Control>(f, "rv_LogWork").Controls[0].Text;
+            f.Close();
+        });
+        Assert.StartsWith("IxbeRo.rt_Log-TJ.rdlc", tj);
+        Assert.Contains("logDate: 2026-01-09", tj);
     }
 
     [Fact]

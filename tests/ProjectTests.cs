@@ -47,12 +47,15 @@ public class ProjectTests : Ui
             Click(f, "btn_Save");
             Get<TextBox>(f, "tb_ProjectName").Text = "Alpha";
             Click(f, "btn_Save");
+            Get<TextBox>(f, "tb_ProjectName").Text = "Beta/Gamma";
+            Click(f, "btn_Save");
             Get<TextBox>(f, "tb_ProjectName").Text = "Beta";
             Get<TextBox>(f, "tb_JSDW").Text = "Owner";
             Click(f, "btn_Save");
         });
 
-        Assert.Equal(new[] { "新增工程", "请输入工程名称！", "工程【Alpha】已经存在，请重新输入！" }, seen);
+        Assert.Equal(new[] { "新增工程", "请输入工程名称！", "工程【Alpha】已经存在，请重新输入！", "工程名称不能包含 \\ / : * ? \" < > | 等字符，请重新输入！" }, seen);
+        Assert.Equal(0L, Scalar(frm_Project.cnnProject, "SELECT count(*) FROM Project WHERE ProjectName LIKE 'Beta/%'"));
         Assert.Equal("Owner", Scalar(frm_Project.cnnProject, "SELECT JSDW FROM Project WHERE ProjectName='Beta'"));
         Assert.Equal(0L, Scalar(LogFile("Beta"), "SELECT count(*) FROM LogMaster"));
         Assert.Contains(Get<DataGridView>(setup, "dgv_Project").Rows.Cast<DataGridViewRow>(), r => (string)r.Cells[1].Value == "Beta");

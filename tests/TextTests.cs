@@ -162,5 +162,10 @@ public class TextTests : Ui
         Assert.DoesNotContain("QTZ80", Section("SCJD").Text);
         Dialogs(() => Call(main, "tool_DuctText_Click"), ChooseFile(Get<OpenFileDialog>(main, "openFileDialog1"), rtf));
         Assert.Equal("Concrete delivered", Section("LWWJ").Text.TrimEnd());
+
+        File.WriteAllText(rtf, @"{\rtf1 \'zz}");
+        File.WriteAllText(frm_Main.DataPath + "\\YCAN.SCD", "");
+        Dialogs(() => Call(main, "tool_DuctText_Click"), ChooseFile(Get<OpenFileDialog>(main, "openFileDialog1"), rtf));
+        Assert.Equal(@"{\rtf1 \'zz}", Section("LWWJ").Text.TrimEnd());
     }
 }

@@ -354,7 +354,7 @@ namespace IxbeRo
                 stif.Close();
                 //写入到当前启动的文件夹中
                 string Sp = DataPath;
-                FileStream Fs = new FileStream(Sp + "\\YCAN.SCD", FileMode.CreateNew);
+                FileStream Fs = new FileStream(Sp + "\\YCAN.SCD", FileMode.Create);
                 BinaryWriter Bw = new BinaryWriter(Fs);
                 Bw.Write(pif, 0, pif.Length);
                 Bw.Close();

@@ -689,7 +689,7 @@ namespace IxbeRo
                     {
                         byte[] data = null;
                         data = (byte[])resultRT[d];
-                        FileStream desfile = new FileStream(str_dataPath + "\\YCAN.SCD", FileMode.CreateNew);
+                        FileStream desfile = new FileStream(str_dataPath + "\\YCAN.SCD", FileMode.Create);
                         BinaryWriter myBW = new BinaryWriter(desfile);
                         myBW.Write(data, 0, data.Length);
                         myBW.Close();

@@ -105,12 +105,12 @@ namespace IxbeRo
 
         private void 天津模板ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            rv_LogWork.LocalReport.ReportEmbeddedResource = "IxbeRo.rt_Log-ALL.rdlc";
+            rv_LogWork.LocalReport.ReportEmbeddedResource = "IxbeRo.rt_Log-TJ.rdlc";
             rv_LogWork.Visible = true;
             rv_TeamWork.Visible = false;
             rv_TeamAll.Visible = false;
 //------------------------------------------------------------------------------------------
-            rv_LogWork.LocalReport.ReportEmbeddedResource = "IxbeRo.rt_Log-ALL.rdlc";
+            rv_LogWork.LocalReport.ReportEmbeddedResource = "IxbeRo.rt_Log-TJ.rdlc";
             if (frm_Main.DATELOG.Length < 8)
             {
                 MessageBox.Show("当前没有打开日志！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
