@@ -87,7 +87,7 @@ public class LogTests : Ui
         main.Close();
 
         main = OpenMain();
-        Dialogs(() => SelectDay(main, "2026年", "01月", "05日(星期一)"), Answer(DialogResult.No));
+        SelectDay(main, "2026年", "01月", "05日(星期一)");
         Assert.Equal("Pour the owner's slab", Get<RichTextBox>(main, "rtb_JDJH").Text);
         Assert.Equal("晴", Get<ToolStripComboBox>(main, "tool_DataAmWeather").Text);
         Assert.Equal("12", Get<ToolStripTextBox>(main, "tool_DataTemperatureH").Text);

@@ -19,12 +19,16 @@ public class PrintTests : Ui
         Db(frm_Main.cnnLog).ExecuteSql("INSERT INTO TeamWorkLog (logID,teamName,attendNum) VALUES (1,'Masons','7'); INSERT INTO TeamWorkLog (logID,teamName,attendNum) VALUES (2,'Welders','3')");
     }
 
-    /// <summary>What the print window shows in that report viewer.</summary>
-    private string Print(string menu, string viewer)
+    /// <summary>What the print window shows in that report viewer, after clicking its menu item if one is named.</summary>
+    private string Print(string menu, string viewer, string menuItem = null)
     {
         string shown = null;
         Dialogs(() => Call(main, menu), f =>
         {
+            if (menuItem != null)
+            {
+                Get<ToolStripMenuItem>(f, menuItem).PerformClick();
+            }
             shown = Get<Control>(f, viewer).Controls[0].Text;
             f.Close();
         });
@@ -44,12 +48,7 @@ public class PrintTests : Ui
         Assert.StartsWith("IxbeRo.rt_Log-TJ.rdlc", tj);
         Assert.Contains("logDate: 2026-01-09", tj);
 
-        Dialogs(() => Call(main, "menu_PrintLogWork_All_Click"), f =>
-        {
-            Get<ToolStripMenuItem>(f, "天津模板ToolStripMenuItem").PerformClick();
-            tj = Get<Control>(f, "rv_LogWork").Controls[0].Text;
-            f.Close();
-        });
+        tj = Print("menu_PrintLogWork_All_Click", "rv_LogWork", "天津模板ToolStripMenuItem");
         Assert.StartsWith("IxbeRo.rt_Log-TJ.rdlc", tj);
         Assert.Contains("logDate: 2026-01-09", tj);
     }
