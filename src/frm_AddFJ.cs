@@ -3,12 +3,13 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using TORRORIX.DA;
+using Mono.Data.Sqlite;
 
 namespace IxbeRo
 {
     public partial class frm_AddFJ : Form
     {
-        private MYDBConnectionStringBuilder cb = new MYDBConnectionStringBuilder();
+        private SqliteConnectionStringBuilder cb = new SqliteConnectionStringBuilder();
 
         public frm_AddFJ()
         {
@@ -33,7 +34,7 @@ namespace IxbeRo
             }
             cb.DataSource = frm_Main.cnnLog;
             DBHelper baseDB = DBHelper.CreateInstance(cb.ConnectionString);
-            MYDBDataReader RDR = baseDB.DataReader("SELECT logid FROM logmaster WHERE(logDate='" + frm_Main.DATELOG.Replace("'", "''") + "')");
+            SqliteDataReader RDR = baseDB.DataReader("SELECT logid FROM logmaster WHERE(logDate='" + frm_Main.DATELOG.Replace("'", "''") + "')");
             RDR.Read();
             object logID = RDR.GetValue(0);
             RDR.Close();

@@ -3,12 +3,13 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using TORRORIX.DA;
+using Mono.Data.Sqlite;
 
 namespace IxbeRo
 {
     public partial class frm_AddLog : Form
     {
-        private MYDBConnectionStringBuilder cb = new MYDBConnectionStringBuilder();
+        private SqliteConnectionStringBuilder cb = new SqliteConnectionStringBuilder();
 
         public frm_AddLog()
         {

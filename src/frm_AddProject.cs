@@ -2,12 +2,13 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using TORRORIX.DA;
+using Mono.Data.Sqlite;
 
 namespace IxbeRo
 {
     public partial class frm_AddProject : Form
     {
-        private MYDBConnectionStringBuilder cb = new MYDBConnectionStringBuilder();
+        private SqliteConnectionStringBuilder cb = new SqliteConnectionStringBuilder();
 
         public frm_AddProject()
         {
@@ -24,7 +25,7 @@ namespace IxbeRo
                 cb.DataSource = frm_Project.cnnProject;
                 DBHelper db = DBHelper.CreateInstance(cb.ConnectionString);
                 string SQL = "SELECT ProjectName,JSDW,GCDD,SJDW,SGDW,JLDW,BZR,BZRQ FROM Project WHERE(ProjectID=" + long.Parse(frm_ProjectSetup.ProjectID) + ")";
-                MYDBDataReader RDR = db.DataReader(SQL);
+                SqliteDataReader RDR = db.DataReader(SQL);
                 if (RDR.Read())
                 {
                     this.tb_ProjectName.Text = RDR.GetValue(0).ToString();
@@ -75,7 +76,7 @@ namespace IxbeRo
                     this.tb_ProjectName.Focus();
                     return;
                 }
-                MYDBDataReader RDR = db.DataReader("SELECT ProjectID FROM Project WHERE(ProjectName='" + ProjectName.Replace("'", "''") + "')");
+                SqliteDataReader RDR = db.DataReader("SELECT ProjectID FROM Project WHERE(ProjectName='" + ProjectName.Replace("'", "''") + "')");
                 bool exists = RDR.HasRows;
                 RDR.Close();
                 if (exists)

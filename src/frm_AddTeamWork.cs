@@ -2,12 +2,13 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using TORRORIX.DA;
+using Mono.Data.Sqlite;
 
 namespace IxbeRo
 {
     public partial class frm_AddTeamWork : Form
     {
-        private MYDBConnectionStringBuilder cb = new MYDBConnectionStringBuilder();
+        private SqliteConnectionStringBuilder cb = new SqliteConnectionStringBuilder();
 
         public frm_AddTeamWork()
         {
@@ -27,7 +28,7 @@ namespace IxbeRo
             {
                 this.Text = "修改施工班组";
                 string SQL = "SELECT teamID,attendNum,ProjectName,workName,workInfo FROM teamworklog WHERE(teamWorkID=" + long.Parse(frm_Main.TeamWorkID) + ")";
-                MYDBDataReader RDR = db.DataReader(SQL);
+                SqliteDataReader RDR = db.DataReader(SQL);
                 if (RDR.Read())
                 {
                     this.cbb_Team.SelectedValue = RDR.GetValue(0);

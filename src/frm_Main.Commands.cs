@@ -8,6 +8,7 @@ using System.IO;
 using System.Configuration;
 using System.Net;
 using TORRORIX.DA;
+using Mono.Data.Sqlite;
 
 namespace IxbeRo
 {
@@ -234,7 +235,7 @@ namespace IxbeRo
                         DBHelper baseDB = DBHelper.CreateInstance(cb.ConnectionString);
                         //删除施工班组；
                         string SQL0 = "SELECT logid FROM logmaster WHERE(logDate='" + DATELOG.Replace("'", "''") + "')";
-                        MYDBDataReader RDR = baseDB.DataReader(SQL0);
+                        SqliteDataReader RDR = baseDB.DataReader(SQL0);
                         RDR.Read();
                         String ROWID = RDR.GetValue(0).ToString();
                         RDR.Close();
@@ -477,7 +478,7 @@ namespace IxbeRo
                     this.cb.DataSource = cnnLog;
                     DBHelper baseDB = DBHelper.CreateInstance(cb.ConnectionString);
                     string SQL0 = "SELECT FJCon FROM FujianLog WHERE(((FujianLog.FujianID)=" + long.Parse(SisBote) + "))";
-                    MYDBDataReader RDR = baseDB.DataReader(SQL0);
+                    SqliteDataReader RDR = baseDB.DataReader(SQL0);
                     RDR.Read();
                     //导出到指定位置；
                     byte[] img = null;

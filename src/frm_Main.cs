@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using TORRORIX.DA;
+using Mono.Data.Sqlite;
 using System.Data;
 using System.IO;
 using Microsoft.Reporting.WinForms;
@@ -28,7 +29,7 @@ namespace IxbeRo
                     7.5f, 6.5f, 5.5f, 5
                 };
 
-        public MYDBConnectionStringBuilder cb = new MYDBConnectionStringBuilder();
+        public SqliteConnectionStringBuilder cb = new SqliteConnectionStringBuilder();
         public DataTable dt = new DataTable();
 
         public string datelog = "";
@@ -149,7 +150,7 @@ namespace IxbeRo
                 DataView myDv = new DataView(dt);
                 int dvNumber = myDv.Count;
                 DateTime[] bDays = new DateTime[dvNumber];
-                MYDBDataReader myDr = db.DataReader(SqlDataView);
+                SqliteDataReader myDr = db.DataReader(SqlDataView);
 
                 int i = 0;
                 while (myDr.Read())
@@ -577,7 +578,7 @@ namespace IxbeRo
             string strFind = FindSqlStr();
             if (strFind != "")
             {
-                MYDBDataReader sdr = db.DataReader(strFind);
+                SqliteDataReader sdr = db.DataReader(strFind);
 
                 tv_LogFind.Nodes.Clear();
                 if (sdr.HasRows)
@@ -681,7 +682,7 @@ namespace IxbeRo
 
                 db.ExecuteSql("PRAGMA auto_vacuum = 1;");
 
-                MYDBDataReader resultRT = db.DataReader(strSQLDataInformation);
+                SqliteDataReader resultRT = db.DataReader(strSQLDataInformation);
                 string str_dataPath = DataPath;
                 if (resultRT.Read())
                 {
@@ -847,7 +848,7 @@ namespace IxbeRo
                 cb.DataSource = frm_Project.cnnProject;
                 string strSQLTeam = @"Select ProjectName from project";
                 DBHelper db = DBHelper.CreateInstance(cb.ConnectionString);
-                MYDBDataReader result = db.DataReader(strSQLTeam);
+                SqliteDataReader result = db.DataReader(strSQLTeam);
 
                 while (result.Read())
                 {

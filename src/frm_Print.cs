@@ -7,7 +7,7 @@ namespace IxbeRo
 {
     public partial class frm_Print : Form
     {
-        TORRORIX.DA.MYDBConnectionStringBuilder cb = new TORRORIX.DA.MYDBConnectionStringBuilder();
+        Mono.Data.Sqlite.SqliteConnectionStringBuilder cb = new Mono.Data.Sqlite.SqliteConnectionStringBuilder();
         public frm_Print()
         {
             InitializeComponent();

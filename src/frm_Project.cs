@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using TORRORIX.DA;
+using Mono.Data.Sqlite;
 
 namespace IxbeRo
 {
@@ -12,7 +13,7 @@ namespace IxbeRo
         public static string WorkFileName = "";
         public static string renycan = "";
 
-        private MYDBConnectionStringBuilder cb = new MYDBConnectionStringBuilder();
+        private SqliteConnectionStringBuilder cb = new SqliteConnectionStringBuilder();
 
         public frm_Project()
         {
@@ -26,7 +27,7 @@ namespace IxbeRo
         {
             using (StreamReader sr = new StreamReader(typeof(frm_Project).Assembly.GetManifestResourceStream(schema)))
             {
-                MYDBConnectionStringBuilder cbNew = new MYDBConnectionStringBuilder();
+                SqliteConnectionStringBuilder cbNew = new SqliteConnectionStringBuilder();
                 cbNew.DataSource = fileName;
                 DBHelper.CreateInstance(cbNew.ConnectionString).ExecuteSql(sr.ReadToEnd());
             }
@@ -46,7 +47,7 @@ namespace IxbeRo
             lbx_Project.Items.Clear();
             cb.DataSource = cnnProject;
             DBHelper db = DBHelper.CreateInstance(cb.ConnectionString);
-            MYDBDataReader result = db.DataReader("Select ProjectName from project");
+            SqliteDataReader result = db.DataReader("Select ProjectName from project");
             while (result.Read())
             {
                 lbx_Project.Items.Add(result.GetValue(0).ToString().Trim());

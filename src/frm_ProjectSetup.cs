@@ -8,7 +8,7 @@ namespace IxbeRo
 {
 	public class frm_ProjectSetup : Form
 	{
-		private TORRORIX.DA.MYDBConnectionStringBuilder cb = new TORRORIX.DA.MYDBConnectionStringBuilder();
+		private Mono.Data.Sqlite.SqliteConnectionStringBuilder cb = new Mono.Data.Sqlite.SqliteConnectionStringBuilder();
 		public static string ProjectID = "";
 
         private System.ComponentModel.IContainer components;

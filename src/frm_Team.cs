@@ -2,12 +2,13 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using TORRORIX.DA;
+using Mono.Data.Sqlite;
 
 namespace IxbeRo
 {
     public partial class frm_Team : Form
     {
-        private MYDBConnectionStringBuilder cb = new MYDBConnectionStringBuilder();
+        private SqliteConnectionStringBuilder cb = new SqliteConnectionStringBuilder();
         private DataTable dtTeam;
 
         public frm_Team()

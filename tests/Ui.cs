@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using IxbeRo;
 using TORRORIX.DA;
+using Mono.Data.Sqlite;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -55,7 +56,7 @@ public abstract class Ui : IDisposable
 
     protected static DBHelper Db(string file)
     {
-        MYDBConnectionStringBuilder cb = new MYDBConnectionStringBuilder();
+        SqliteConnectionStringBuilder cb = new SqliteConnectionStringBuilder();
         cb.DataSource = file;
         return DBHelper.CreateInstance(cb.ConnectionString);
     }

@@ -4,62 +4,6 @@ using Mono.Data.Sqlite;
 namespace TORRORIX.DA
 {
     /// <summary>
-    /// 数据文件（SQLite）的连接字符串
-    /// </summary>
-    public class MYDBConnectionStringBuilder
-    {
-        public string DataSource { get; set; }
-
-        public string ConnectionString
-        {
-            get
-            {
-                SqliteConnectionStringBuilder builder = new SqliteConnectionStringBuilder();
-                builder.DataSource = DataSource;
-                return builder.ConnectionString;
-            }
-        }
-    }
-
-    /// <summary>
-    /// 只进读取查询结果；关闭时同时关闭连接
-    /// </summary>
-    public class MYDBDataReader
-    {
-        private SqliteDataReader reader;
-
-        internal MYDBDataReader(SqliteDataReader reader)
-        {
-            this.reader = reader;
-        }
-
-        public bool HasRows
-        {
-            get { return reader.HasRows; }
-        }
-
-        public object this[int i]
-        {
-            get { return reader[i]; }
-        }
-
-        public bool Read()
-        {
-            return reader.Read();
-        }
-
-        public object GetValue(int i)
-        {
-            return reader.GetValue(i);
-        }
-
-        public void Close()
-        {
-            reader.Close();
-        }
-    }
-
-    /// <summary>
     /// 数据访问：每次调用打开一次连接
     /// </summary>
     public class DBHelper
@@ -89,12 +33,15 @@ namespace TORRORIX.DA
             }
         }
 
-        public MYDBDataReader DataReader(string sql)
+        /// <summary>
+        /// 只进读取查询结果；关闭时同时关闭连接
+        /// </summary>
+        public SqliteDataReader DataReader(string sql)
         {
             SqliteConnection cn = new SqliteConnection(connectionString);
             cn.Open();
             SqliteCommand cmd = new SqliteCommand(sql, cn);
-            return new MYDBDataReader(cmd.ExecuteReader(CommandBehavior.CloseConnection));
+            return cmd.ExecuteReader(CommandBehavior.CloseConnection);
         }
 
         public int ExecuteSql(string sql)
