@@ -469,15 +469,15 @@ namespace IxbeRo
         {
             try
             {
-                string SisBote = this.dgv_FJ.CurrentRow.Cells[0].Value.ToString();
-                string SisBote2 = this.dgv_FJ.CurrentRow.Cells[3].Value.ToString();
-                if (SisBote != null)
+                string FJID = this.dgv_FJ.CurrentRow.Cells[0].Value.ToString();
+                string FJFileName = this.dgv_FJ.CurrentRow.Cells[3].Value.ToString();
+                if (FJID != null)
                 {
-                    this.saveFileDialog1.FileName = SisBote2;
+                    this.saveFileDialog1.FileName = FJFileName;
                     //操做数据库；
                     this.cb.DataSource = cnnLog;
                     DBHelper baseDB = DBHelper.CreateInstance(cb.ConnectionString);
-                    string SQL0 = "SELECT FJCon FROM FujianLog WHERE(((FujianLog.FujianID)=" + long.Parse(SisBote) + "))";
+                    string SQL0 = "SELECT FJCon FROM FujianLog WHERE(((FujianLog.FujianID)=" + long.Parse(FJID) + "))";
                     SqliteDataReader RDR = baseDB.DataReader(SQL0);
                     RDR.Read();
                     //导出到指定位置；
@@ -516,11 +516,11 @@ namespace IxbeRo
                 //操做数据库；
                 this.cb.DataSource = cnnLog;
                 DBHelper baseDB = DBHelper.CreateInstance(cb.ConnectionString);
-                string SisBote = this.dgv_FJ.CurrentRow.Cells[0].Value.ToString();
+                string FJID = this.dgv_FJ.CurrentRow.Cells[0].Value.ToString();
                 DialogResult dag = MessageBox.Show("确认删除当前附件？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
                 if (dag == DialogResult.OK)
                 {
-                    string SQL0 = "delete from fujianlog where fujianid='" + SisBote.Replace("'", "''") + "'";
+                    string SQL0 = "delete from fujianlog where fujianid='" + FJID.Replace("'", "''") + "'";
                     baseDB.ExecuteSql(SQL0);
                     ShowFJ();
                 }

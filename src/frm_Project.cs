@@ -11,7 +11,7 @@ namespace IxbeRo
         public static string DataPath = Application.StartupPath;
         public static string cnnProject = DataPath + "\\SELBEVEX.SCD";
         public static string WorkFileName = "";
-        public static string renycan = "";
+        public static string BackupFileName = "";
 
         private SqliteConnectionStringBuilder cb = new SqliteConnectionStringBuilder();
 
@@ -76,13 +76,13 @@ namespace IxbeRo
         //备份工程文件，备份文件名由 frmfile 输入
         private void btn_Backup_Click(object sender, EventArgs e)
         {
-            renycan = "";
+            BackupFileName = "";
             frmfile frm = new frmfile();
             frm.ShowDialog();
-            if (renycan != "")
+            if (BackupFileName != "")
             {
-                File.Copy(cnnProject, DataPath + "\\" + renycan);
-                MessageBox.Show("工程文件已备份为【" + renycan + "】", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                File.Copy(cnnProject, DataPath + "\\" + BackupFileName);
+                MessageBox.Show("工程文件已备份为【" + BackupFileName + "】", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 

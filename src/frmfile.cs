@@ -22,7 +22,7 @@ namespace IxbeRo
                 }
                 else
                 {
-                    frm_Project.renycan = textBox1.Text;
+                    frm_Project.BackupFileName = textBox1.Text;
                     this.Close();
                 }                
             }
