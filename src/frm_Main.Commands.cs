@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data.OleDb;
-using System.Data.Odbc;
 using System.IO;
 using System.Configuration;
 using System.Net;
@@ -481,8 +479,7 @@ namespace IxbeRo
                     SqliteDataReader RDR = baseDB.DataReader(SQL0);
                     RDR.Read();
                     //导出到指定位置；
-                    byte[] img = null;
-                    img = (byte[])(RDR[0]);
+                    byte[] img = (byte[])RDR[0];
                     if (this.saveFileDialog1.ShowDialog().Equals(DialogResult.OK))
                     {
                         FileStream Fs = new FileStream(this.saveFileDialog1.FileName, FileMode.Create);
@@ -774,7 +771,7 @@ namespace IxbeRo
                 {
                     Rtb.Select(Rtb.SelectionStart, Rtb.SelectionLength);
                     //字体
-                    this.tool_FontType.SelectedItem = Rtb.SelectionFont.Name.ToString().Trim();
+                    this.tool_FontType.SelectedItem = Rtb.SelectionFont.Name.Trim();
                     //字号
                     this.tool_FontSize.SelectedItem = FontSizeName(Rtb.SelectionFont.Size.ToString().Trim());
                     //居左

@@ -5,7 +5,6 @@ using TORRORIX.DA;
 using Mono.Data.Sqlite;
 using System.Data;
 using System.IO;
-using Microsoft.Reporting.WinForms;
 
 namespace IxbeRo
 {
@@ -236,7 +235,6 @@ namespace IxbeRo
                     }
                     if (LogDay_Show[notAddNode] != LogDay_Show[showlog_i])
                     {
-                        TreeNode mynode = new TreeNode(nodeKey);
                         ParentNode.Nodes.Add(nodeKey,nodeKey);
                         ParentNode.ImageIndex = 1;
                         ParentNode.SelectedImageIndex = 1;
@@ -270,7 +268,6 @@ namespace IxbeRo
                 foreach (DataRowView myRow_d in myDv)
                 {
                     nodeKey = myRow_d["LDay"].ToString().Trim() + "(" + myRow_d["week"].ToString().Trim() + ")";
-                    TreeNode mynode = new TreeNode(nodeKey);
                     ParentNode.Nodes.Add(nodeKey,nodeKey);
                     ParentNode.ImageIndex = 2;
                     ParentNode.SelectedImageIndex = 2;
@@ -623,9 +620,9 @@ namespace IxbeRo
             int toMonth;
             string strTime;
             DateTime FindUP;
-            yearto = Convert.ToInt32(dtp_FindDown.Value.Year.ToString());
+            yearto = dtp_FindDown.Value.Year;
             day = dtp_FindDown.Value.Day.ToString();
-            toMonth = Convert.ToInt32(dtp_FindDown.Value.Month.ToString());
+            toMonth = dtp_FindDown.Value.Month;
             if (toMonth == 1)
             {
                 yearto--;
@@ -688,8 +685,7 @@ namespace IxbeRo
                 {
                     for (int d = 0; d <= 14; d++)
                     {
-                        byte[] data = null;
-                        data = (byte[])resultRT[d];
+                        byte[] data = (byte[])resultRT[d];
                         FileStream desfile = new FileStream(str_dataPath + "\\YCAN.SCD", FileMode.Create);
                         BinaryWriter myBW = new BinaryWriter(desfile);
                         myBW.Write(data, 0, data.Length);
@@ -772,9 +768,7 @@ namespace IxbeRo
 
                 cb.DataSource = cnnLog;
                 DBHelper db = DBHelper.CreateInstance(cb.ConnectionString);
-                DataTable resultTeam = new DataTable();
-
-                resultTeam = db.DataTable(strSQLTeam);
+                DataTable resultTeam = db.DataTable(strSQLTeam);
                 resultTeam.Columns["teamName"].ColumnName = "班组名称";
                 resultTeam.Columns["teamWorkNum"].ColumnName = "总人数";
                 resultTeam.Columns["teamlader"].ColumnName = "负责人";
@@ -813,9 +807,7 @@ namespace IxbeRo
 
                 cb.DataSource = cnnLog;
                 DBHelper db = DBHelper.CreateInstance(cb.ConnectionString);
-                DataTable resultFJ = new DataTable();
-
-                resultFJ = db.DataTable(strSQLFJ);
+                DataTable resultFJ = db.DataTable(strSQLFJ);
                 resultFJ.Columns["FJname"].ColumnName = "附件名称";
                 resultFJ.Columns["fjfilename"].ColumnName = "文件名称";
                 resultFJ.Columns["fjbz"].ColumnName = "备注";

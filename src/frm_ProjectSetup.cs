@@ -167,11 +167,10 @@ namespace IxbeRo
 
 		private void Show_Project()
 		{
-			DataTable dt = new DataTable();
 			string strGetProject = "SELECT * from Project";
 			cb.DataSource = frm_Project.cnnProject;
 			DBHelper Helper = DBHelper.CreateInstance(cb.ConnectionString);
-			dt = Helper.DataTable(strGetProject);
+			DataTable dt = Helper.DataTable(strGetProject);
 			dt.Columns["ProjectName"].ColumnName = "工程名称";
 			dt.Columns["JSDW"].ColumnName = "建设单位";
 			dt.Columns["GCDD"].ColumnName = "工程地址";
