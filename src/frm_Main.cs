@@ -163,7 +163,7 @@ namespace IxbeRo
                 }
                 myDr.Close();
 
-                cdr_LogData.AnnuallyBoldedDates = bDays;
+                cdr_LogData.BoldedDates = bDays;
 
                 if (myDv.Count > 0)
                 {
@@ -646,6 +646,7 @@ namespace IxbeRo
         /// </summary>
         private void ShowData()
         {
+            SqliteDataReader resultRT = null;
             try
             {
                 string strSQLDataInformation;
@@ -679,7 +680,7 @@ namespace IxbeRo
 
                 db.ExecuteSql("PRAGMA auto_vacuum = 1;");
 
-                SqliteDataReader resultRT = db.DataReader(strSQLDataInformation);
+                resultRT = db.DataReader(strSQLDataInformation);
                 string str_dataPath = DataPath;
                 if (resultRT.Read())
                 {
@@ -741,18 +742,23 @@ namespace IxbeRo
                         }
                         System.IO.File.Delete(str_dataPath + "\\YCAN.SCD");
                     }
+                    this.tool_DataAmWeather.Text = resultRT.GetValue(15).ToString().Trim();
+                    this.tool_DataPmWeather.Text = resultRT.GetValue(16).ToString().Trim();
+                    this.tool_DataTemperatureH.Text = resultRT.GetValue(17).ToString().Trim();
+                    this.tool_DataTemperatureL.Text = resultRT.GetValue(18).ToString().Trim();
+                    this.tool_DataDatetime.Text = "当前日志： " + resultRT.GetValue(19).ToString().Trim() + resultRT.GetValue(20).ToString().Trim() + resultRT.GetValue(21).ToString().Trim() + "(" + resultRT.GetValue(22).ToString().Trim() + ")";
                 }
-                this.tool_DataAmWeather.Text = resultRT.GetValue(15).ToString().Trim();
-                this.tool_DataPmWeather.Text = resultRT.GetValue(16).ToString().Trim();
-                this.tool_DataTemperatureH.Text = resultRT.GetValue(17).ToString().Trim();
-                this.tool_DataTemperatureL.Text = resultRT.GetValue(18).ToString().Trim();
-                this.tool_DataDatetime.Text = "当前日志： " + resultRT.GetValue(19).ToString().Trim() + resultRT.GetValue(20).ToString().Trim() + resultRT.GetValue(21).ToString().Trim() + "(" + resultRT.GetValue(22).ToString().Trim() + ")";
-
-                resultRT.Close();
             }
             catch (System.Exception err)
             {
                 MessageBox.Show(err.Message, "出错（显示数据）");
+            }
+            finally
+            {
+                if (resultRT != null)
+                {
+                    resultRT.Close();
+                }
             }
         }
 
@@ -847,6 +853,7 @@ namespace IxbeRo
                     string strWorkFile = result.GetValue(0).ToString().Trim();
                     cbb_SelectProject.Items.Add(strWorkFile);
                 }
+                result.Close();
                 this.cbb_SelectProject.Text = frm_Project.WorkFileName;
             }
             catch (System.Exception err)

@@ -17,6 +17,6 @@ public class MainWindowTests : Ui
         Assert.Equal(new[] { "2025年", "2026年" }, new[] { tree.Nodes[0].Text, tree.Nodes[1].Text });
         Assert.Equal("31日(星期三)", tree.Nodes["2025年"].Nodes["12月"].Nodes[0].Text);
         Assert.Equal("05日(星期一)", tree.Nodes["2026年"].Nodes["01月"].Nodes[0].Text);
-        Assert.Equal(new[] { new DateTime(2025, 12, 31), new DateTime(2026, 1, 5) }, Get<MonthCalendar>(main, "cdr_LogData").AnnuallyBoldedDates);
+        Assert.Equal(new[] { new DateTime(2025, 12, 31), new DateTime(2026, 1, 5) }, Get<MonthCalendar>(main, "cdr_LogData").BoldedDates);
     }
 }
