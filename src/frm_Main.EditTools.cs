@@ -560,6 +560,10 @@ namespace IxbeRo
 
         private void tool_paste_Click(object sender, EventArgs e)
         {
+            if (!Clipboard.ContainsText())
+            {
+                return;
+            }
             if (this.tpg_DataSCJD.Focus())
             {
                 this.rtb_SCJD.SelectedText = Clipboard.GetText();

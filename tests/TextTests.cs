@@ -147,6 +147,11 @@ public class TextTests : Ui
         Call(main, "tool_paste_Click");
         Assert.Equal("Plan: 2号楼基础垫层浇筑", box.Text.TrimEnd());
         Assert.Equal("Plan: 2号楼基础垫层浇筑".Length, box.SelectionStart);
+
+        Clipboard.Clear();
+        box.SelectAll();
+        Call(main, "tool_paste_Click");
+        Assert.Equal("Plan: 2号楼基础垫层浇筑", box.Text.TrimEnd());
     }
 
     [Fact]
