@@ -251,6 +251,7 @@ namespace IxbeRo
                         ShowClearData();
                         //刷新日志列表；
                         showTreeView();
+                        tv_LogFind.Nodes.Clear();
                         ShowBtn_Enabled();
                     }
                 }
@@ -259,9 +260,9 @@ namespace IxbeRo
                     MessageBox.Show("请先选择需要删除的日志！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
-            catch
+            catch (System.Exception err)
             {
-                MessageBox.Show("请先选择需要删除的日志！", "出错", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(err.Message, "出错", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
 
         }
@@ -345,22 +346,41 @@ namespace IxbeRo
             }
             catch
             {
-                //读取文件
-                FileInfo fif = new FileInfo(openFileDialog1.FileName);
-                FileStream stif = fif.OpenRead();
-                byte[] pif = new byte[stif.Length];
-                stif.Read(pif, 0, Convert.ToInt32(stif.Length));
-                stif.Close();
-                //写入到当前启动的文件夹中
-                string Sp = DataPath;
-                FileStream Fs = new FileStream(Sp + "\\YCAN.SCD", FileMode.Create);
-                BinaryWriter Bw = new BinaryWriter(Fs);
-                Bw.Write(pif, 0, pif.Length);
-                Bw.Close();
-                Fs.Close();
-                //读取文件
-                Rtb.LoadFile(Sp + "\\YCAN.SCD", RichTextBoxStreamType.PlainText);
-                File.Delete(Sp + "\\YCAN.SCD");
+                FileStream stif = null, Fs = null;
+                try
+                {
+                    //读取文件
+                    FileInfo fif = new FileInfo(openFileDialog1.FileName);
+                    stif = fif.OpenRead();
+                    byte[] pif = new byte[stif.Length];
+                    stif.Read(pif, 0, Convert.ToInt32(stif.Length));
+                    stif.Close();
+                    //写入到当前启动的文件夹中
+                    string Sp = DataPath;
+                    Fs = new FileStream(Sp + "\\YCAN.SCD", FileMode.Create);
+                    BinaryWriter Bw = new BinaryWriter(Fs);
+                    Bw.Write(pif, 0, pif.Length);
+                    Bw.Close();
+                    Fs.Close();
+                    //读取文件
+                    Rtb.LoadFile(Sp + "\\YCAN.SCD", RichTextBoxStreamType.PlainText);
+                    File.Delete(Sp + "\\YCAN.SCD");
+                }
+                catch (System.Exception err)
+                {
+                    MessageBox.Show(err.Message, "出错（导入文本）");
+                }
+                finally
+                {
+                    if (stif != null)
+                    {
+                        stif.Close();
+                    }
+                    if (Fs != null)
+                    {
+                        Fs.Close();
+                    }
+                }
             }
         }
         #endregion
@@ -394,9 +414,17 @@ namespace IxbeRo
                     MessageBox.Show("当前没有添加施工班组信息", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
-            catch
+            catch (System.Exception err)
             {
-                MessageBox.Show("当前没有选择施工班组信息", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MODE = "";
+                if (this.dgv_TeamWork.CurrentRow == null)
+                {
+                    MessageBox.Show("当前没有选择施工班组信息", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                else
+                {
+                    MessageBox.Show(err.Message, "出错（编辑施工班组）");
+                }
             }
 
         }
@@ -428,9 +456,16 @@ namespace IxbeRo
                     MessageBox.Show("当前没有添加施工班组信息", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
-            catch
+            catch (System.Exception err)
             {
-                MessageBox.Show("当前没有选择施工班组信息", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                if (this.dgv_TeamWork.CurrentRow == null)
+                {
+                    MessageBox.Show("当前没有选择施工班组信息", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                else
+                {
+                    MessageBox.Show(err.Message, "出错（删除施工班组）");
+                }
             }
         }
         #endregion
@@ -465,6 +500,8 @@ namespace IxbeRo
         //Fj--导出附件
         private void btn_FjSave_Click(object sender, EventArgs e)
         {
+            SqliteDataReader RDR = null;
+            FileStream Fs = null;
             try
             {
                 string FJID = this.dgv_FJ.CurrentRow.Cells[0].Value.ToString();
@@ -476,19 +513,17 @@ namespace IxbeRo
                     this.cb.DataSource = cnnLog;
                     DBHelper baseDB = DBHelper.CreateInstance(cb.ConnectionString);
                     string SQL0 = "SELECT FJCon FROM FujianLog WHERE(((FujianLog.FujianID)=" + long.Parse(FJID) + "))";
-                    SqliteDataReader RDR = baseDB.DataReader(SQL0);
+                    RDR = baseDB.DataReader(SQL0);
                     RDR.Read();
                     //导出到指定位置；
                     byte[] img = (byte[])RDR[0];
                     if (this.saveFileDialog1.ShowDialog().Equals(DialogResult.OK))
                     {
-                        FileStream Fs = new FileStream(this.saveFileDialog1.FileName, FileMode.Create);
+                        Fs = new FileStream(this.saveFileDialog1.FileName, FileMode.Create);
                         BinaryWriter Bw = new BinaryWriter(Fs);
                         Bw.Write(img, 0, img.Length);
                         Bw.Close();
-                        Fs.Close();
                     }
-                    RDR.Close();
                 }
                 else
                 {
@@ -496,9 +531,27 @@ namespace IxbeRo
                 }
 
             }
-            catch
+            catch (System.Exception err)
             {
-                MessageBox.Show("当前没有选择附件", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                if (this.dgv_FJ.CurrentRow == null)
+                {
+                    MessageBox.Show("当前没有选择附件", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+                else
+                {
+                    MessageBox.Show(err.Message, "出错（导出附件）");
+                }
+            }
+            finally
+            {
+                if (Fs != null)
+                {
+                    Fs.Close();
+                }
+                if (RDR != null)
+                {
+                    RDR.Close();
+                }
             }
 
         }
@@ -522,9 +575,16 @@ namespace IxbeRo
                     ShowFJ();
                 }
             }
-            catch
+            catch (System.Exception err)
             {
-                MessageBox.Show("没有选择附件记录！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                if (this.dgv_FJ.CurrentRow == null)
+                {
+                    MessageBox.Show("没有选择附件记录！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+                else
+                {
+                    MessageBox.Show(err.Message, "出错（删除附件）");
+                }
             }
         }
         #endregion

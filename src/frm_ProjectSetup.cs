@@ -228,8 +228,13 @@ namespace IxbeRo
 					MessageBox.Show("当前工程正在使用中，不能删除！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
 			}
-			catch {
-				MessageBox.Show("没有选择工程项目！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			catch (System.Exception err) {
+				if (dgv_Project.CurrentRow == null) {
+					MessageBox.Show("没有选择工程项目！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				}
+				else {
+					MessageBox.Show(err.Message, "出错（删除工程）");
+				}
 			}
 		}
 
@@ -244,8 +249,14 @@ namespace IxbeRo
 				frm_Main.MODE = "";
 				Show_Project();
 			}
-			catch {
-				MessageBox.Show("没有选择工程项目！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			catch (System.Exception err) {
+				frm_Main.MODE = "";
+				if (dgv_Project.CurrentRow == null) {
+					MessageBox.Show("没有选择工程项目！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				}
+				else {
+					MessageBox.Show(err.Message, "出错（修改工程）");
+				}
 				return;
 			}
 		}

@@ -154,6 +154,8 @@ public class LogTests : Ui
         Dialogs(() => found.SelectedNode = found.Nodes[0], Answer(DialogResult.No));
         Assert.Equal("2026-01-05", frm_Main.DATELOG);
         Assert.Equal("wall B", Get<RichTextBox>(main, "rtb_SCJD").Text);
+        Dialogs(() => Call(main, "menu_DeleLog_Click"), Answer(DialogResult.OK));
+        Assert.Empty(found.Nodes);
     }
 
     [Fact]
